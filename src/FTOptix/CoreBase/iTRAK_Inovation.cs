@@ -1545,3 +1545,48 @@ namespace FTOptix.UI
 
     
 }
+
+
+
+namespace FTOptix.UI
+{
+    [MapType(NamespaceUri = "iTRAK_Inovation", Guid = "39edb5ccf85773241ae28fa9781961d5")]
+    public class raSDK0_DialogBoxBase : Dialog
+    {
+        public raSDK0_DialogBoxBase()
+        {
+        }
+    }
+
+    
+}
+
+
+
+namespace FTOptix.UI
+{
+    [MapType(NamespaceUri = "iTRAK_Inovation", Guid = "55b901ded7497099549b4f49ce813f12")]
+    public class raSDK1_DialogBoxFPBase : Dialog
+    {
+        public raSDK1_DialogBoxFPBase()
+        {
+        }
+    }
+
+    
+}
+
+
+
+namespace FTOptix.UI
+{
+    [MapType(NamespaceUri = "iTRAK_Inovation", Guid = "1113d6f3941a58fff36ba25505c127e2")]
+    public class raSDK1_Nav_LbL_ByTag : Button
+    {
+        public raSDK1_Nav_LbL_ByTag()
+        {
+        }
+    }
+
+    
+}
