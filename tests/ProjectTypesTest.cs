@@ -1,8 +1,6 @@
 using FTOptix.CoreBase;
 using FTOptix.HMIProject;
 using iTRAK_Inovation;
-using System;
-using System.IO;
 using UAManagedCore;
 using Xunit;
 
@@ -10,7 +8,7 @@ using Xunit;
 
 public class ProjectTypesTest
 {
-    private readonly Project project = Project.Load(Path.Combine(AppContext.BaseDirectory, "Nodes", "iTRAK_Inovation.json"));
+    private readonly Project project = Project.Load(DesignTool.ModelFile);
 
     [Fact]
     public void UnitObjectReadsTheModelAndWritesThroughToItsVariables()

@@ -15,7 +15,7 @@ namespace UAManagedCore
 
         public NodeId(int namespaceIndex, Guid id) : this(namespaceIndex, (object)id) { }
 
-        public NodeId(int namespaceIndex, uint id) : this(namespaceIndex, (object)id) { }
+        internal NodeId(int namespaceIndex, uint id) : this(namespaceIndex, (object)id) { }
 
         private NodeId(int namespaceIndex, object id)
         {
@@ -101,9 +101,9 @@ namespace UAManagedCore
             Children = new ChildNodeCollection(this);
         }
 
-        public string BrowseName { get; set; }
+        public string BrowseName { get; internal set; }
 
-        public NodeId NodeId { get; set; } = NodeId.Next();
+        public NodeId NodeId { get; internal set; } = NodeId.Next();
 
         public IUANode Owner => owner;
 
@@ -142,7 +142,7 @@ namespace UAManagedCore
         public T Get<T>(string path) where T : class, IUANode => Get(path) as T;
 
         /// <summary>This node or the node below it that has the NodeId.</summary>
-        public UANode Find(NodeId nodeId) =>
+        internal UANode Find(NodeId nodeId) =>
             NodeId.Equals(nodeId) ? this : Children.Cast<UANode>().Select(child => child.Find(nodeId)).FirstOrDefault(node => node != null);
     }
 
