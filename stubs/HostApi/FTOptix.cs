@@ -14,20 +14,17 @@ namespace FTOptix.Core
 
     public readonly struct Color
     {
+        private readonly byte a, r, g, b;
+
         public Color(byte a, byte r, byte g, byte b)
         {
-            A = a;
-            R = r;
-            G = g;
-            B = b;
+            this.a = a;
+            this.r = r;
+            this.g = g;
+            this.b = b;
         }
 
-        public byte A { get; }
-        public byte R { get; }
-        public byte G { get; }
-        public byte B { get; }
-
-        public override string ToString() => $"#{A:X2}{R:X2}{G:X2}{B:X2}";
+        public override string ToString() => $"#{a:X2}{r:X2}{g:X2}{b:X2}";
     }
 }
 

@@ -23,9 +23,9 @@ namespace UAManagedCore
             Id = id;
         }
 
-        public int NamespaceIndex { get; }
+        private int NamespaceIndex { get; }
 
-        public object Id { get; }
+        private object Id { get; }
 
         /// <summary>A new numeric id in the namespace of the nodes made at run time.</summary>
         internal static NodeId Next() => new NodeId(1, ++lastNumeric);
