@@ -182,6 +182,7 @@ public class _01_Create_iTRAK5730_Animation : BaseNetLogic
             else
             {
                 Log.Error("Path '" + targetNavigationPath + "' Not Existing");
+                return;
             }
 
             NodePointer ref_MoverAnimation_NP = InformationModel.MakeVariable<NodePointer>("Ref_MoverAnimation", OpcUa.DataTypes.NodeId);

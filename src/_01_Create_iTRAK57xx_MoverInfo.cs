@@ -95,6 +95,7 @@ public class _01_Create_iTRAK57xx_MoverInfo : BaseNetLogic
             else
             {
                 Log.Error("Path '" + targetNavigationPath + "' Not Existing");
+                return;
             }
 
             NodePointer ref_Mover_NP = InformationModel.MakeVariable<NodePointer>("Ref_Mover", OpcUa.DataTypes.NodeId);

@@ -141,6 +141,7 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
             else
             {
                 Log.Error($"Path '{subpath}' Not Existing");
+                return;
             }
 
 
