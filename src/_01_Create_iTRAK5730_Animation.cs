@@ -160,7 +160,7 @@ public class _01_Create_iTRAK5730_Animation : BaseNetLogic
             //create Panels and Referances
 
             string NewObjName = "iTRAK5730_Animation_" + Cfg_iTRAK_ID;
-            ScaleLayoutType NewScaleLayoutType = InformationModel.Make<ScaleLayoutType>(NewObjName);
+            ScaleLayout NewScaleLayout = InformationModel.Make<ScaleLayout>(NewObjName);
             
             string fullTargetPath = targetNavigationPath + "/" + NewObjName;
 
@@ -176,7 +176,7 @@ public class _01_Create_iTRAK5730_Animation : BaseNetLogic
             IUANode UI = Project.Current.Get(targetNavigationPath);
             if (UI != null)
             {
-                UI.Add(NewScaleLayoutType);
+                UI.Add(NewScaleLayout);
                 Log.Info("New Panel Added: " + NewObjName);
             }
             else
@@ -186,17 +186,17 @@ public class _01_Create_iTRAK5730_Animation : BaseNetLogic
             }
 
             NodePointer ref_MoverAnimation_NP = InformationModel.MakeVariable<NodePointer>("Ref_MoverAnimation", OpcUa.DataTypes.NodeId);
-            NewScaleLayoutType.Add(ref_MoverAnimation_NP);
+            NewScaleLayout.Add(ref_MoverAnimation_NP);
             // The node pointers carry the alias targets into the generated panel so the templates
             // bind to the controller data.
             ref_MoverAnimation_NP.Value = ref_MoverAnimation.NodeId;
 
             NodePointer ref_Mover_NP = InformationModel.MakeVariable<NodePointer>("Ref_Mover", OpcUa.DataTypes.NodeId);
-            NewScaleLayoutType.Add(ref_Mover_NP);
+            NewScaleLayout.Add(ref_Mover_NP);
             ref_Mover_NP.Value = ref_Mover.NodeId;
 
             NodePointer ref_Section_NP = InformationModel.MakeVariable<NodePointer>("Ref_Section", OpcUa.DataTypes.NodeId);
-            NewScaleLayoutType.Add(ref_Section_NP);
+            NewScaleLayout.Add(ref_Section_NP);
             ref_Section_NP.Value = ref_Section.NodeId;
 
             Panel panel;
@@ -393,8 +393,8 @@ public class _01_Create_iTRAK5730_Animation : BaseNetLogic
                 CurveMotorHeight = (int)panel.Height;
 
                 //Resulting Panel Animation size:
-                NewScaleLayoutType.OriginalWidth = (track_margin * 2) + (Cfg_MotorWidth * X_Straight_Sections) + (CurveMotorWidth * 2);
-                NewScaleLayoutType.OriginalHeight = top_margin_motor + CurveMotorHeight;
+                NewScaleLayout.OriginalWidth = (track_margin * 2) + (Cfg_MotorWidth * X_Straight_Sections) + (CurveMotorWidth * 2);
+                NewScaleLayout.OriginalHeight = top_margin_motor + CurveMotorHeight;
 
             }
             else
@@ -435,9 +435,9 @@ public class _01_Create_iTRAK5730_Animation : BaseNetLogic
                 CurveMotorHeight = 1;
 
                 //Resulting Panel Animation size:
-                NewScaleLayoutType.OriginalWidth = track_margin + (Cfg_MotorWidth * Cfg_Sections);
+                NewScaleLayout.OriginalWidth = track_margin + (Cfg_MotorWidth * Cfg_Sections);
                 // Height uses the motor width as the row height.
-                NewScaleLayoutType.OriginalHeight = track_margin + Cfg_MotorWidth;
+                NewScaleLayout.OriginalHeight = track_margin + Cfg_MotorWidth;
             }
 
             Panel motors = InformationModel.Make<Panel>("Movers");

@@ -74,22 +74,22 @@ public class _01_Create_iTRAK57xx_MoverInfo : BaseNetLogic
             //create Panels and Referances
 
             string NewObjName = "iTRAK57xx_MoverInfo_" + Cfg_iTRAK_ID;
-            ScrollViewType NewScaleLayoutType = InformationModel.Make<ScrollViewType>(NewObjName);
+            ScrollView NewScrollView = InformationModel.Make<ScrollView>(NewObjName);
 
             string fullTargetPath = targetNavigationPath + "/" + NewObjName;
 
             // Removes a previous grid for the same track ID so reruns do not clash on names.
-            IUANode OldScaleLayout = Project.Current.Get(fullTargetPath);
-            if (OldScaleLayout != null)
+            IUANode OldScrollView = Project.Current.Get(fullTargetPath);
+            if (OldScrollView != null)
             {
-                OldScaleLayout.Delete();
+                OldScrollView.Delete();
                 Log.Info("Existing ScaleLayout removed: " + NewObjName);
             }
 
             IUANode UI = Project.Current.Get(targetNavigationPath);
             if (UI != null)
             {
-                UI.Add(NewScaleLayoutType);
+                UI.Add(NewScrollView);
                 Log.Info("New ScaleLayout Added: " + NewObjName);
             }
             else
@@ -99,7 +99,7 @@ public class _01_Create_iTRAK57xx_MoverInfo : BaseNetLogic
             }
 
             NodePointer ref_Mover_NP = InformationModel.MakeVariable<NodePointer>("Ref_Mover", OpcUa.DataTypes.NodeId);
-            NewScaleLayoutType.Add(ref_Mover_NP);
+            NewScrollView.Add(ref_Mover_NP);
             ref_Mover_NP.Value = ref_Mover.NodeId;
 
             
@@ -170,9 +170,9 @@ public class _01_Create_iTRAK57xx_MoverInfo : BaseNetLogic
             }
             // Width and height use the last created panel; height fits a header plus four movers
             // and 15 units extra.
-            NewScaleLayoutType.Width = (initPanel.Width + gap_size) * numRowColumns;
-            NewScaleLayoutType.Height = (initPanel.Height) * (numColumns + 1) + 15;
-            NewScaleLayoutType.ScrollAxesEnabled = ScrollAxesEnabled.HorizontalOnly;
+            NewScrollView.Width = (initPanel.Width + gap_size) * numRowColumns;
+            NewScrollView.Height = (initPanel.Height) * (numColumns + 1) + 15;
+            NewScrollView.ScrollAxesEnabled = ScrollAxesEnabled.HorizontalOnly;
 
             Log.Info("Create Mover Info Done");
         }

@@ -155,15 +155,11 @@ namespace FTOptix.UI
         public ScrollAxesEnabled ScrollAxesEnabled { get => Property<ScrollAxesEnabled>("ScrollAxesEnabled"); set => SetProperty("ScrollAxesEnabled", value); }
     }
 
-    public class ScrollViewType : ScrollView { }
-
     public class ScaleLayout : Panel
     {
         public float OriginalWidth { get => Property<float>("OriginalWidth"); set => SetProperty("OriginalWidth", value); }
         public float OriginalHeight { get => Property<float>("OriginalHeight"); set => SetProperty("OriginalHeight", value); }
     }
-
-    public class ScaleLayoutType : ScaleLayout { }
 
     public class RowLayout : Item { }
 
