@@ -238,11 +238,10 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
                     primaryAssistTypeId = "/<PrivateElements>/iTRAK57xx_QueuedJog";
                     objectType = FTOptix.HMIProject.Project.Current.Get($"{subpath}{primaryAssistTypeId}");
                     // The jog name is its mover index, counted down each column first; e.g. column
-                    // 2, row 1 is "7". The 3 must stay equal to JogsPerCollumn or names repeat or
-                    // skip.
-                    newObject = InformationModel.MakeObject((collumn*3+row).ToString(), objectType.NodeId);
+                    // 2, row 1 is "7".
+                    newObject = InformationModel.MakeObject((collumn*JogsPerCollumn+row).ToString(), objectType.NodeId);
                     FTOptix.HMIProject.Project.Current.Get($"{pathscale}/Movers/{collumn.ToString()}x").Children.Add(newObject);
-                    primaryAssist = FTOptix.HMIProject.Project.Current.Get<Panel>($"{pathscale}/Movers/{collumn.ToString()}x" + $"/" + ((collumn*3+row)).ToString());
+                    primaryAssist = FTOptix.HMIProject.Project.Current.Get<Panel>($"{pathscale}/Movers/{collumn.ToString()}x" + $"/" + (collumn*JogsPerCollumn+row).ToString());
                     primaryAssist.TopMargin = topMargin;
                     // Only the first jog of a column keeps topMargin 0; the rest use margin_y = -1
                     // so neighbouring borders overlap by one pixel.
