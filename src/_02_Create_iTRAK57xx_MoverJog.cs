@@ -119,7 +119,7 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
             
             string title = "iTRAK57xx_QueuedJog_" + Cfg_iTRAK_ID.ToString();
 
-            var verticalStackLayout = InformationModel.Make<ScrollView>(title);
+            var scrollView = InformationModel.Make<ScrollView>(title);
 
             string pathscale = subpath + "/" + title;
 
@@ -135,7 +135,7 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
             IUANode layoutNode = FTOptix.HMIProject.Project.Current.Get(subpath);
             if (layoutNode != null)
             {
-                layoutNode.Add(verticalStackLayout);
+                layoutNode.Add(scrollView);
                 Log.Info($"New ScaleLayout Added: {title}");
             }
             else
@@ -150,27 +150,26 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
 
             // Add Properties and Variables
             var pointer_Mover = InformationModel.MakeVariable<NodePointer>("Ref_Mover", OpcUa.DataTypes.NodeId);
-            verticalStackLayout.Add(pointer_Mover);
+            scrollView.Add(pointer_Mover);
             // These pointers copy the node ids of the verified aliases so the jog instances can
             // bind relative to this panel.
             pointer_Mover.Value = Ref_mover.NodeId;
 
             var pointer_JogInterface = InformationModel.MakeVariable<NodePointer>("Ref_QueuedJogInterface", OpcUa.DataTypes.NodeId);
-            verticalStackLayout.Add(pointer_JogInterface);
+            scrollView.Add(pointer_JogInterface);
             pointer_JogInterface.Value = Ref_JogInterface.NodeId;
 
             var pointer_JogAOI = InformationModel.MakeVariable<NodePointer>("Ref_QueuedJogAOI", OpcUa.DataTypes.NodeId);
-            verticalStackLayout.Add(pointer_JogAOI);
+            scrollView.Add(pointer_JogAOI);
             pointer_JogAOI.Value = Ref_JogAOI.NodeId;
 
 
-            string primaryAssistTypeId;
+            string templatePath;
             IUANode objectType;
             IUAObject newObject;
 
-            // primaryAssist is reused as "the last element placed" and its size drives the layout
-            // below.
-            var primaryAssist = FTOptix.HMIProject.Project.Current.Get<Panel>(pathscale);
+            // lastPanel holds the last element placed, and its size drives the layout below.
+            var lastPanel = FTOptix.HMIProject.Project.Current.Get<Panel>(pathscale);
 
             //Add Header
                 var Rectangle_BorderHeader = InformationModel.Make<Rectangle>("BorderHeader");
@@ -180,14 +179,14 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
                 Rectangle_BorderHeader.FillColor = new Color(255, 207, 207, 207);
                 Rectangle_BorderHeader.BorderColor = new Color(255, 179, 179, 179);
 
-                primaryAssistTypeId = "/<PrivateElements>/iTRAK57xx_QueuedJogHeader";
-                objectType = FTOptix.HMIProject.Project.Current.Get($"{subpath}{primaryAssistTypeId}");
+                templatePath = "/<PrivateElements>/iTRAK57xx_QueuedJogHeader";
+                objectType = FTOptix.HMIProject.Project.Current.Get($"{subpath}{templatePath}");
                 newObject = InformationModel.MakeObject("Header", objectType.NodeId);
                 FTOptix.HMIProject.Project.Current.Get(pathscale).Children.Add(newObject);
-                primaryAssist = FTOptix.HMIProject.Project.Current.Get<Panel>(pathscale + "/Header");
+                lastPanel = FTOptix.HMIProject.Project.Current.Get<Panel>(pathscale + "/Header");
                 // The header height is read back from the instance added to the project, so the
                 // border follows whatever height the header type defines.
-                Rectangle_BorderHeader.Height = primaryAssist.Height;
+                Rectangle_BorderHeader.Height = lastPanel.Height;
 
             //Add Movers Stack
             var Row_Movers = InformationModel.Make<RowLayout>("Movers");
@@ -196,13 +195,13 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
             Row_Movers.VerticalAlignment = VerticalAlignment.Stretch;
             // Pushes the grid below the header; the -1 lets the grid's top border overlap the
             // header's bottom border.
-            Row_Movers.TopMargin = (int)primaryAssist.Height - 1;
+            Row_Movers.TopMargin = (int)lastPanel.Height - 1;
 
             int leftMargin = 0;     //extra margin offset update for each collumn
             int topMargin = 0;      //extra margin offset update for each row
             int margin_x = -1;      //pixel gap between each jog (each bit would represent 1 taller)
             int margin_y = -1;       //pixel gap between each jog (each bit would represent 1 taller)
-            int topbanner = (int)primaryAssist.Height;          //offset for header
+            int topbanner = (int)lastPanel.Height;          //offset for header
 
             int collumn, row;
             int JogsPerCollumn = 3; //define number of jogs taller
@@ -235,14 +234,14 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
                 for (row = 0; row < NumJogs; row++)
                 {
                     //-- start of row
-                    primaryAssistTypeId = "/<PrivateElements>/iTRAK57xx_QueuedJog";
-                    objectType = FTOptix.HMIProject.Project.Current.Get($"{subpath}{primaryAssistTypeId}");
+                    templatePath = "/<PrivateElements>/iTRAK57xx_QueuedJog";
+                    objectType = FTOptix.HMIProject.Project.Current.Get($"{subpath}{templatePath}");
                     // The jog name is its mover index, counted down each column first; e.g. column
                     // 2, row 1 is "7".
                     newObject = InformationModel.MakeObject((collumn*JogsPerCollumn+row).ToString(), objectType.NodeId);
                     FTOptix.HMIProject.Project.Current.Get($"{pathscale}/Movers/{collumn.ToString()}x").Children.Add(newObject);
-                    primaryAssist = FTOptix.HMIProject.Project.Current.Get<Panel>($"{pathscale}/Movers/{collumn.ToString()}x" + $"/" + (collumn*JogsPerCollumn+row).ToString());
-                    primaryAssist.TopMargin = topMargin;
+                    lastPanel = FTOptix.HMIProject.Project.Current.Get<Panel>($"{pathscale}/Movers/{collumn.ToString()}x" + $"/" + (collumn*JogsPerCollumn+row).ToString());
+                    lastPanel.TopMargin = topMargin;
                     // Only the first jog of a column keeps topMargin 0; the rest use margin_y = -1
                     // so neighbouring borders overlap by one pixel.
                     topMargin = margin_y; //remove topmargin in future row
@@ -252,16 +251,16 @@ public class _02_Create_iTRAK57xx_MoverJog : BaseNetLogic
                 leftMargin = margin_x;
                 //-- end of column
             }
-            // primaryAssist here is the last jog created, so every jog is assumed to share its
+            // lastPanel here is the last jog created, so every jog is assumed to share its
             // size; e.g. 7 movers with width 200 gives 3 columns, 600 - 3 + 1 = 598.
-            verticalStackLayout.Width = (primaryAssist.Width * NumCollumns) + (margin_x * NumCollumns) + 1;
-            Rectangle_BorderHeader.Width = verticalStackLayout.Width;
+            scrollView.Width = (lastPanel.Width * NumCollumns) + (margin_x * NumCollumns) + 1;
+            Rectangle_BorderHeader.Width = scrollView.Width;
 
             // Height always allows for a full column of JogsPerCollumn jogs plus the header, even
             // when there are fewer movers; e.g. jog height 100, header 40: 300 + 40 - 3 + 15 =
             // 352.
-            verticalStackLayout.Height = (primaryAssist.Height * JogsPerCollumn) + topbanner + (margin_y * JogsPerCollumn) + 15 ; //includes some extra available white space
-            verticalStackLayout.ScrollAxesEnabled = ScrollAxesEnabled.Both;
+            scrollView.Height = (lastPanel.Height * JogsPerCollumn) + topbanner + (margin_y * JogsPerCollumn) + 15 ; //includes some extra available white space
+            scrollView.ScrollAxesEnabled = ScrollAxesEnabled.Both;
 
             Log.Info($"Create Mover Jog Done");
         }
