@@ -147,12 +147,12 @@ public class _01_Create_iTRAK5730_Animation : BaseNetLogic
         if (!Fault)
         {
             //Find NavigationPath
-            string test = Log.Node(Owner, false);
-            Log.Info(test);
+            string ownerPath = Log.Node(Owner, false);
+            Log.Info(ownerPath);
 
             // Keeps the owner's logged path from its first "UI" onward, so the generated panel
             // sits beside the owner. If "UI" is missing, the path is empty.
-            string targetNavigationPath = getBetween(test, "UI");
+            string targetNavigationPath = getBetween(ownerPath, "UI");
             Log.Info(targetNavigationPath);
 
             

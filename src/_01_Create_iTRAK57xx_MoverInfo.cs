@@ -65,10 +65,10 @@ public class _01_Create_iTRAK57xx_MoverInfo : BaseNetLogic
         if (!Fault)
         {
             //Find NavigationPath
-            string test = Log.Node(Owner, false);
-            Log.Info(test);
+            string ownerPath = Log.Node(Owner, false);
+            Log.Info(ownerPath);
 
-            string targetNavigationPath = getBetween(test, "UI");
+            string targetNavigationPath = getBetween(ownerPath, "UI");
             Log.Info(targetNavigationPath);
 
             //create Panels and Referances
