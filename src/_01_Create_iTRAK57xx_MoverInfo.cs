@@ -111,13 +111,12 @@ public class _01_Create_iTRAK57xx_MoverInfo : BaseNetLogic
             int left_margin = 0;
             int top_margin = 0;
             int gap_size = 5;
-            int Width = 0;
 
             int J;
-            int numColumns = 4;
+            int moversPerColumn = 4;
             // Rounds up so a partial last column is still made. Example: 10 movers give 3 columns
             // of 4, 4 and 2; zero movers give none.
-            int numRowColumns = (int)Math.Ceiling((double)Cfg_Movers / numColumns);
+            int numRowColumns = (int)Math.Ceiling((double)Cfg_Movers / moversPerColumn);
 
             IUANode node;
             IUAObject obj;
@@ -142,17 +141,16 @@ public class _01_Create_iTRAK57xx_MoverInfo : BaseNetLogic
                 Project.Current.Get(fullTargetPath + "/Movers/" + J + "x").Children.Add(obj);
 
                 initPanel = FTOptix.HMIProject.Project.Current.Get<Panel>(fullTargetPath + "/Movers/" + J + "x" + "/Header");
-                Width = (int)initPanel.Width;
 
                 int numMoversInColumn = 0;
                 if (J == numRowColumns - 1)
                 {
                     // The last column takes the remainder, e.g. 10 - 4*2 = 2.
-                    numMoversInColumn = Cfg_Movers - numColumns * J;
+                    numMoversInColumn = Cfg_Movers - moversPerColumn * J;
                 }
                 else
                 {
-                    numMoversInColumn = numColumns;
+                    numMoversInColumn = moversPerColumn;
                 }
 
                 int I;
@@ -171,7 +169,7 @@ public class _01_Create_iTRAK57xx_MoverInfo : BaseNetLogic
             // Width and height use the last created panel; height fits a header plus four movers
             // and 15 units extra.
             NewScrollView.Width = (initPanel.Width + gap_size) * numRowColumns;
-            NewScrollView.Height = (initPanel.Height) * (numColumns + 1) + 15;
+            NewScrollView.Height = (initPanel.Height) * (moversPerColumn + 1) + 15;
             NewScrollView.ScrollAxesEnabled = ScrollAxesEnabled.HorizontalOnly;
 
             Log.Info("Create Mover Info Done");
